@@ -18,7 +18,7 @@ public class WeaponControllerScript : MonoBehaviour
         // The current weapon is dropped and marked unused before its slot is overwritten with the
         // picked gun.
         PlayerWeapon.DropWeapon(PlayerWeapon.currentWeapon, 2);
-        PlayerWeapon.weaponList[PlayerWeapon.currentWeapon].inUse = false;
+        PlayerWeapon.weaponsInUse[PlayerWeapon.currentWeapon].inUse = false;
         PlayerWeapon.weaponsInUse[PlayerWeapon.currentWeapon] = PlayerWeapon.weaponList[gunsIndex];
         PlayerWeapon.weaponList[gunsIndex].inUse = true;
         PlayerWeapon.DeselectWeapon(1);

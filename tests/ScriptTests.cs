@@ -55,7 +55,10 @@ public class ScriptTests
         weapons.weaponList = new[] { new Weapon(), new Weapon(), new Weapon(), new Weapon() };
         Weapon replaced = weapons.weaponList[2];
         replaced.inUse = replaced.selected = true;
-        weapons.weaponsInUse = new[] { replaced };
+        // Slot 1 holds weaponList[0], the weaponList entry whose index is the current slot.
+        Weapon kept = weapons.weaponList[0];
+        kept.inUse = true;
+        weapons.weaponsInUse = new[] { replaced, kept };
         controller.GunsIndexs = new[] { 1, 2, 3 };
         controller.PlayerWeapon = weapons;
         player.SendMessage("Start");
@@ -63,6 +66,7 @@ public class ScriptTests
         Assert.Same(weapons.weaponList[gun], held);
         Assert.True(held.inUse && held.selected);
         Assert.False(replaced.inUse || replaced.selected);
+        Assert.True(kept.inUse);
     }
 
     [Fact]
