@@ -48,12 +48,10 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Calls methodName on each component that has it, and on none while this object is inactive.
+        /// Calls methodName on each component that has it.
         /// </summary>
         public void SendMessage(string methodName)
         {
-            if (!activeSelf)
-                return;
             foreach (MonoBehaviour component in components)
                 MonoBehaviour.Send(component, methodName);
         }

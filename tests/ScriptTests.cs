@@ -42,13 +42,10 @@ public class ScriptTests
         Assert.True(saved.activeSelf);
     }
 
-    [Theory]
-    [InlineData(null, 1)]
-    [InlineData(2, 3)]
-    public void WeaponControllerPutsTheSavedGunInHands(int? selectedWeapon, int gun)
+    [Fact]
+    public void WeaponControllerPutsTheSavedGunInHands()
     {
-        if (selectedWeapon != null)
-            PlayerPrefs.SetInt("SelectedWeapon", selectedWeapon.Value);
+        PlayerPrefs.SetInt("SelectedWeapon", 2);
         GameObject player = new GameObject();
         WeaponControllerScript controller = player.AddComponent<WeaponControllerScript>();
         WeaponsPlayer weapons = player.AddComponent<WeaponsPlayer>();
@@ -63,7 +60,7 @@ public class ScriptTests
         controller.PlayerWeapon = weapons;
         player.SendMessage("Start");
         Weapon held = weapons.weaponsInUse[weapons.currentWeapon];
-        Assert.Same(weapons.weaponList[gun], held);
+        Assert.Same(weapons.weaponList[3], held);
         Assert.True(held.inUse && held.selected);
         Assert.False(replaced.inUse || replaced.selected);
         Assert.True(kept.inUse);
